@@ -1,0 +1,8 @@
+namespace MetaWebEx
+{
+    public enum JSCodeScope
+    {
+        TVPrograms,
+        CheckVideoPage,
+    }
+}

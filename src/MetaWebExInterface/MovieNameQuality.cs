@@ -1,0 +1,10 @@
+namespace MetaWebEx
+{
+    public enum MovieNameQuality
+    {
+        NoMovie,
+        MovieNoName,
+        MovieGoodName,
+        MoviePerfectName
+    }
+}

@@ -1,0 +1,9 @@
+namespace MetaWebEx
+{
+    public enum OperationResult
+    {
+        Succeeded,
+        Canceled,
+        Failed,
+    }
+}

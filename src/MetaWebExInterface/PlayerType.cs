@@ -1,0 +1,9 @@
+namespace MetaWebEx
+{
+    public enum PlayerType
+    {
+        Web,
+        App,
+        Link
+    }
+}

@@ -1,0 +1,9 @@
+namespace MetaWebEx
+{
+    public enum RecordingQuality
+    {
+        HiQuality,
+        StudioQuality,
+        StudioQuality192
+    }
+}

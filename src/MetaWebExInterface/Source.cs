@@ -1,0 +1,9 @@
+namespace MetaWebEx
+{
+    public enum Source
+    {
+        RadioRip,
+        StreamRecorder,
+        VideoHooking
+    }
+}

@@ -1,0 +1,10 @@
+namespace MetaWebEx
+{
+    public enum TagsSource
+    {
+        None,
+        MSAAPolling,
+        Fingerprint,
+        DefinedByUser
+    }
+}

@@ -1,0 +1,10 @@
+namespace MetaWebEx
+{
+    public enum TaskIoPriority
+    {
+        VeryLow,
+        Low,
+        Normal,
+        High,
+    }
+}

@@ -1,0 +1,13 @@
+namespace MetaWebEx
+{
+    public enum TaskPriority
+    {
+        AboveNormal,
+        BelowNormal,
+        Highest,
+        Idle,
+        Lowest,
+        Normal,
+        TimeCritical,
+    }
+}

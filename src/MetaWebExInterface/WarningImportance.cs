@@ -1,0 +1,9 @@
+namespace MetaWebEx
+{
+    public enum WarningImportance
+    {
+        Normal,
+        High,
+        Critical,
+    }
+}

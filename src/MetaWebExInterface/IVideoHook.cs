@@ -1,19 +1,19 @@
 namespace MetaWebEx
 {
-    public interface IVideoHook : MetaWebEx.IServiceAbstraction
+    public interface IVideoHook : IServiceAbstraction
     {
         bool Inject(string processName, double frameRate, string siteHintSourceKey);
         bool Eject();
         bool IsInjected();
-        void AddCallback(MetaWebEx.IVideoHookCallback callback);
-        void RemoveCallback(MetaWebEx.IVideoHookCallback callback);
-        void AddDataCallback(MetaWebEx.IVideoHookDataCallback dataCallback);
-        void RemoveDataCallback(MetaWebEx.IVideoHookDataCallback dataCallback);
+        void AddCallback(IVideoHookCallback callback);
+        void RemoveCallback(IVideoHookCallback callback);
+        void AddDataCallback(IVideoHookDataCallback dataCallback);
+        void RemoveDataCallback(IVideoHookDataCallback dataCallback);
         bool PrepareStream(int id, double frameRate);
         bool UnprepareStream(int id);
         bool StartStream(int id);
         bool StopStream(int id);
-        bool GetStreamDesc(int id, ref MetaWebEx.VideoHookStreamDesc videoDesc);
+        bool GetStreamDesc(int id, ref VideoHookStreamDesc videoDesc);
         void CaptureSubtitles(bool bCapture);
         void SearchSubtitles(bool bSearch, string languages);
         double GetDetectedMovieFramerate();

@@ -7,5 +7,5 @@ namespace MetaWebEx
         public const string TermsOfUsage = "TermsOfUsage";
         public const string DataProtection = "DataProtection";
         public const string ExternalDownloader = "ExternalDownloader";
-    };
+    }
 }
